@@ -1,3 +1,6 @@
+using System;
+using System.Windows.Forms;
+
 /// <summary>
 /// Main application stuff
 /// </summary>
@@ -61,4 +64,17 @@ internal sealed class AppState
     /// Starts empty rather than null, like Prefix.
     /// </summary>
     public static string Suffix = string.Empty;
+
+    #region Main
+
+    /// <summary>
+    /// The main entry point for the application.
+    /// </summary>
+    [STAThread]
+    static void Main()
+    {
+        Application.EnableVisualStyles();
+        Application.Run(new MainForm());
+    }
+    #endregion
 }
