@@ -145,9 +145,9 @@ public sealed class ListsClient
         }
 
         /// <summary>
-        /// All XmlNodes
+        /// All entries
         /// </summary>
-        private Dictionary<string, ListEntry> m_XmlNodes = new Dictionary<string, ListEntry>();
+        private Dictionary<string, ListEntry> m_Entries = new Dictionary<string, ListEntry>();
 
         /// <summary>
         /// GetEnumerator
@@ -157,7 +157,7 @@ public sealed class ListsClient
         {
             // Entries come back in the dictionary's order, one per key; a second entry with the
             // same key cannot be held.
-            return m_XmlNodes.Values.GetEnumerator();
+            return m_Entries.Values.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
